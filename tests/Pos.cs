@@ -48,6 +48,13 @@ namespace BravoNia.Tests
             this["address"].Text = "127.0.0.1";
         }
 
+        // UDP (protocol index 2) to the test's own loopback receiver.
+        public void SendTo(UdpClient udp)
+        {
+            Choose("protocolCombo", 2);
+            SendTo(((IPEndPoint)udp.Client.LocalEndPoint).Port);
+        }
+
         public void Dispose()
         {
             Form.Close();
@@ -77,11 +84,6 @@ namespace BravoNia.Tests
                 client.GetStream().CopyTo(data);
                 return Encoding.UTF8.GetString(data.ToArray());
             }
-        }
-
-        public static int PortOf(UdpClient udp)
-        {
-            return ((IPEndPoint)udp.Client.LocalEndPoint).Port;
         }
 
         public static byte[] Receive(UdpClient udp)

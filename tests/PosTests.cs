@@ -122,8 +122,7 @@ namespace BravoNia.Tests
             using (UdpClient udp = Pos.UdpListen())
             using (Pos pos = new Pos())
             {
-                pos.Choose("protocolCombo", 2);
-                pos.SendTo(Pos.PortOf(udp));
+                pos.SendTo(udp);
                 pos.Press("b11", "Pay");
                 foreach (string line in new[] { Ticket1, Baguet, Ticket1, Visa1, Ticket1 })
                     Assert.Equal(line + "\r\n", Encoding.UTF8.GetString(Pos.Receive(udp)));
@@ -169,8 +168,7 @@ namespace BravoNia.Tests
             using (UdpClient udp = Pos.UdpListen())
             using (Pos pos = new Pos("CAFÉ,1.00"))
             {
-                pos.Choose("protocolCombo", 2);
-                pos.SendTo(Pos.PortOf(udp));
+                pos.SendTo(udp);
                 pos.Choose("encodingCombo", 1);
                 pos.Press("b11");
                 Assert.Equal(Ticket1 + "\r\n", Encoding.ASCII.GetString(Pos.Receive(udp)));
@@ -196,8 +194,7 @@ namespace BravoNia.Tests
             using (UdpClient udp = Pos.UdpListen())
             using (Pos pos = new Pos("PAIN,1.20"))
             {
-                pos.Choose("protocolCombo", 2);
-                pos.SendTo(Pos.PortOf(udp));
+                pos.SendTo(udp);
                 pos.Choose("cultureCombo", 1);
                 pos.Choose("EOFcombo", 1);
                 pos.Press("b11");
