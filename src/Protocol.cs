@@ -47,7 +47,15 @@ namespace BravoNia
         {
             if (connection != null)
             {
-                connection.Client.Send(data);
+                try
+                {
+                    connection.Client.Send(data);
+                }
+                catch (SocketException)
+                {
+                    // The receiver has gone: dropping the client lets the next ticket reconnect.
+                    disconnect();
+                }
             }
         }
 
@@ -72,6 +80,7 @@ namespace BravoNia
                 }
                 catch (Exception)
                 {
+                    connection.Close();
                     connection = null;
                     return false;
                 }
@@ -105,7 +114,7 @@ namespace BravoNia
 
     /// <summary>
     /// Keeps one TCP connection across receipts; closeTicket does nothing and the connection is
-    /// closed only by Dispose.
+    /// closed by Dispose, a new address or port, or a failed send.
     /// </summary>
     class protocolTCPKeepAlive : IProtocol
     {
@@ -138,18 +147,28 @@ namespace BravoNia
             {
                 // Send may deliver fewer bytes than given on a non-blocking socket; the returned
                 // count is not checked here.
-                connection.Client.Send(data);
+                try
+                {
+                    connection.Client.Send(data);
+                }
+                catch (SocketException)
+                {
+                    // The receiver has gone: dropping the client lets the next ticket reconnect.
+                    disconnect();
+                }
             }
         }
 
         public void setHostname(string hostname)
         {
             this.hostname = hostname;
+            disconnect();
         }
 
         public void setPort(int port)
         {
             this.port = port;
+            disconnect();
         }
 
         private bool connect(string hostname, int port)
@@ -163,6 +182,7 @@ namespace BravoNia
                 }
                 catch (Exception)
                 {
+                    connection.Close();
                     connection = null;
                     return false;
                 }
@@ -193,8 +213,8 @@ namespace BravoNia
     }
 
     /// <summary>
-    /// Sends each line as its own datagram; nothing is connected, so openTicket always returns
-    /// true.
+    /// Sends each line as its own datagram; nothing is connected, so openTicket returns false only
+    /// when the address is not a literal one.
     /// </summary>
     class protocolUDP : IProtocol
     {
@@ -214,9 +234,17 @@ namespace BravoNia
                 // InterNetwork limits the socket to IPv4; an IPv6 literal in hostname would fail
                 // when sending.
                 socket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Dgram, System.Net.Sockets.ProtocolType.Udp);
-                // IPAddress.Parse accepts only a literal address, so a DNS name throws
-                // FormatException here rather than returning false.
-                endpoint = new System.Net.IPEndPoint(IPAddress.Parse(hostname), port);
+                // IPAddress.Parse accepts only a literal address, so a DNS name fails like a refused
+                // connection.
+                try
+                {
+                    endpoint = new System.Net.IPEndPoint(IPAddress.Parse(hostname), port);
+                }
+                catch (FormatException)
+                {
+                    Dispose();
+                    return false;
+                }
             }
             return true;
         }
@@ -232,11 +260,13 @@ namespace BravoNia
         public void setHostname(string hostname)
         {
             this.hostname = hostname;
+            Dispose();
         }
 
         public void setPort(int port)
         {
             this.port = port;
+            Dispose();
         }
 
         public void Dispose()

@@ -13,6 +13,8 @@ namespace BravoNia.Tests
     {
         const string Ticket1 = "**************000001**************";
         const string Ticket2 = "**************000002**************";
+        const string Ticket4 = "**************000004**************";
+        const string Ticket5 = "**************000005**************";
         const string Baguet = "BAGUET TRAD      1.00   1.00E";
         const string Entrecote = "ENTRECOTE        1.00  15.00E";
         const string Visa1 = "CARTE VISA       1.00  -1.00E";
@@ -90,15 +92,23 @@ namespace BravoNia.Tests
         [Fact]
         public void TcpKeepAlive_SendsTicketsOverOneConnectionUntilClosed()
         {
-            TcpListener listener = Pos.Listen();
+            TcpListener listener = Pos.Listen(), other = Pos.Listen();
             using (Pos pos = new Pos())
             {
                 pos.SendTo(Pos.PortOf(listener));
                 pos.Press("b11", "Pay", "b11", "Pay");
+                // A new port closes the connection; the next ticket goes to the new port.
+                pos.SendTo(Pos.PortOf(other));
+                Assert.Equal(Lines(Ticket1, Baguet, Ticket1, Visa1, Ticket1, Ticket2, Baguet, Ticket2, Visa1, Ticket2), Pos.ReadConnection(listener));
+                // The receiver goes after ticket 3: ticket 4 is lost, ticket 5 connects again.
+                pos.Press("b11", "Pay");
+                other.AcceptTcpClient().Close();
+                pos.Press("b11", "Pay", "b11", "Pay");
             }
-            Assert.Equal(Lines(Ticket1, Baguet, Ticket1, Visa1, Ticket1, Ticket2, Baguet, Ticket2, Visa1, Ticket2), Pos.ReadConnection(listener));
-            Assert.False(listener.Pending());
+            Assert.Equal(Lines(Ticket5, Baguet, Ticket5, Visa1, Ticket5), Pos.ReadConnection(other));
+            Assert.False(listener.Pending() || other.Pending());
             listener.Stop();
+            other.Stop();
         }
 
         [Fact]
@@ -112,6 +122,11 @@ namespace BravoNia.Tests
                 pos.Press("b11", "Pay", "b11", "Pay");
                 Assert.Equal(Lines(Ticket1, Baguet, Ticket1, Visa1, Ticket1), Pos.ReadConnection(listener));
                 Assert.Equal(Lines(Ticket2, Baguet, Ticket2, Visa1, Ticket2), Pos.ReadConnection(listener));
+                // The receiver goes in the middle of ticket 3: the rest is lost, ticket 4 connects again.
+                pos.Press("b11");
+                listener.AcceptTcpClient().Close();
+                pos.Press("Pay", "b11", "Pay");
+                Assert.Equal(Lines(Ticket4, Baguet, Ticket4, Visa1, Ticket4), Pos.ReadConnection(listener));
             }
             listener.Stop();
         }
@@ -119,13 +134,16 @@ namespace BravoNia.Tests
         [Fact]
         public void Udp_SendsEachLineAsADatagram()
         {
-            using (UdpClient udp = Pos.UdpListen())
+            using (UdpClient udp = Pos.UdpListen(), other = Pos.UdpListen())
             using (Pos pos = new Pos())
             {
                 pos.SendTo(udp);
                 pos.Press("b11", "Pay");
                 foreach (string line in new[] { Ticket1, Baguet, Ticket1, Visa1, Ticket1 })
                     Assert.Equal(line + "\r\n", Encoding.UTF8.GetString(Pos.Receive(udp)));
+                pos.SendTo(other);
+                pos.Press("b11");
+                Assert.Equal(Ticket2 + "\r\n", Encoding.UTF8.GetString(Pos.Receive(other)));
             }
         }
 
@@ -159,6 +177,12 @@ namespace BravoNia.Tests
                 pos.Press("Pay", "b11");
                 Assert.Equal(Lines(Ticket2, Baguet), pos.Screen);
                 Assert.Equal(1, warnings);
+                // UDP takes only a literal address, so a host name fails the same way.
+                pos.Choose("protocolCombo", 2);
+                pos["address"].Text = "localhost";
+                pos.Press("Pay", "b11");
+                Assert.Equal("Connection to localhost:" + port + " failed!", warning);
+                Assert.Equal(2, warnings);
             }
         }
 
