@@ -804,7 +804,7 @@ namespace BravoNia
             this.Name = "MelnonexPOS";
             this.Text = "Melnonex POS Simulator";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MelnonexPOS_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.MelnonexPOS_Load);
             ((System.ComponentModel.ISupportInitialize)(this.port)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);

@@ -29,7 +29,7 @@ namespace BravoNia
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void MelnonexPOS_Load(object sender, EventArgs e)
         {
             if (protocolCombo.SelectedIndex < 0)
                 protocolCombo.SelectedIndex = 0;
