@@ -167,7 +167,7 @@ namespace BravoNia
             this.b11.TabIndex = 11;
             this.b11.Text = "b11";
             this.b11.UseVisualStyleBackColor = true;
-            this.b11.Click += new System.EventHandler(this.button);
+            this.b11.Click += new System.EventHandler(this.button_Click);
             // 
             // b12
             // 
@@ -179,7 +179,7 @@ namespace BravoNia
             this.b12.TabIndex = 12;
             this.b12.Text = "b12";
             this.b12.UseVisualStyleBackColor = true;
-            this.b12.Click += new System.EventHandler(this.button);
+            this.b12.Click += new System.EventHandler(this.button_Click);
             // 
             // b13
             // 
@@ -191,7 +191,7 @@ namespace BravoNia
             this.b13.TabIndex = 13;
             this.b13.Text = "b13";
             this.b13.UseVisualStyleBackColor = true;
-            this.b13.Click += new System.EventHandler(this.button);
+            this.b13.Click += new System.EventHandler(this.button_Click);
             // 
             // b14
             // 
@@ -203,7 +203,7 @@ namespace BravoNia
             this.b14.TabIndex = 14;
             this.b14.Text = "b14";
             this.b14.UseVisualStyleBackColor = true;
-            this.b14.Click += new System.EventHandler(this.button);
+            this.b14.Click += new System.EventHandler(this.button_Click);
             // 
             // b24
             // 
@@ -215,7 +215,7 @@ namespace BravoNia
             this.b24.TabIndex = 24;
             this.b24.Text = "b24";
             this.b24.UseVisualStyleBackColor = true;
-            this.b24.Click += new System.EventHandler(this.button);
+            this.b24.Click += new System.EventHandler(this.button_Click);
             // 
             // b23
             // 
@@ -227,7 +227,7 @@ namespace BravoNia
             this.b23.TabIndex = 23;
             this.b23.Text = "b23";
             this.b23.UseVisualStyleBackColor = true;
-            this.b23.Click += new System.EventHandler(this.button);
+            this.b23.Click += new System.EventHandler(this.button_Click);
             // 
             // b22
             // 
@@ -239,7 +239,7 @@ namespace BravoNia
             this.b22.TabIndex = 22;
             this.b22.Text = "b22";
             this.b22.UseVisualStyleBackColor = true;
-            this.b22.Click += new System.EventHandler(this.button);
+            this.b22.Click += new System.EventHandler(this.button_Click);
             // 
             // b21
             // 
@@ -251,7 +251,7 @@ namespace BravoNia
             this.b21.TabIndex = 21;
             this.b21.Text = "b21";
             this.b21.UseVisualStyleBackColor = true;
-            this.b21.Click += new System.EventHandler(this.button);
+            this.b21.Click += new System.EventHandler(this.button_Click);
             // 
             // b44
             // 
@@ -263,7 +263,7 @@ namespace BravoNia
             this.b44.TabIndex = 44;
             this.b44.Text = "b44";
             this.b44.UseVisualStyleBackColor = true;
-            this.b44.Click += new System.EventHandler(this.button);
+            this.b44.Click += new System.EventHandler(this.button_Click);
             // 
             // b43
             // 
@@ -275,7 +275,7 @@ namespace BravoNia
             this.b43.TabIndex = 43;
             this.b43.Text = "b43";
             this.b43.UseVisualStyleBackColor = true;
-            this.b43.Click += new System.EventHandler(this.button);
+            this.b43.Click += new System.EventHandler(this.button_Click);
             // 
             // b42
             // 
@@ -287,7 +287,7 @@ namespace BravoNia
             this.b42.TabIndex = 42;
             this.b42.Text = "b42";
             this.b42.UseVisualStyleBackColor = true;
-            this.b42.Click += new System.EventHandler(this.button);
+            this.b42.Click += new System.EventHandler(this.button_Click);
             // 
             // b41
             // 
@@ -299,7 +299,7 @@ namespace BravoNia
             this.b41.TabIndex = 41;
             this.b41.Text = "b41";
             this.b41.UseVisualStyleBackColor = true;
-            this.b41.Click += new System.EventHandler(this.button);
+            this.b41.Click += new System.EventHandler(this.button_Click);
             // 
             // b34
             // 
@@ -311,7 +311,7 @@ namespace BravoNia
             this.b34.TabIndex = 34;
             this.b34.Text = "b34";
             this.b34.UseVisualStyleBackColor = true;
-            this.b34.Click += new System.EventHandler(this.button);
+            this.b34.Click += new System.EventHandler(this.button_Click);
             // 
             // b33
             // 
@@ -323,7 +323,7 @@ namespace BravoNia
             this.b33.TabIndex = 33;
             this.b33.Text = "b33";
             this.b33.UseVisualStyleBackColor = true;
-            this.b33.Click += new System.EventHandler(this.button);
+            this.b33.Click += new System.EventHandler(this.button_Click);
             // 
             // b32
             // 
@@ -335,7 +335,7 @@ namespace BravoNia
             this.b32.TabIndex = 32;
             this.b32.Text = "b32";
             this.b32.UseVisualStyleBackColor = true;
-            this.b32.Click += new System.EventHandler(this.button);
+            this.b32.Click += new System.EventHandler(this.button_Click);
             // 
             // b31
             // 
@@ -347,7 +347,7 @@ namespace BravoNia
             this.b31.TabIndex = 31;
             this.b31.Text = "b31";
             this.b31.UseVisualStyleBackColor = true;
-            this.b31.Click += new System.EventHandler(this.button);
+            this.b31.Click += new System.EventHandler(this.button_Click);
             // 
             // total
             // 
@@ -412,7 +412,7 @@ namespace BravoNia
             this.b54.TabIndex = 54;
             this.b54.Text = "b54";
             this.b54.UseVisualStyleBackColor = true;
-            this.b54.Click += new System.EventHandler(this.button);
+            this.b54.Click += new System.EventHandler(this.button_Click);
             // 
             // b53
             // 
@@ -424,7 +424,7 @@ namespace BravoNia
             this.b53.TabIndex = 53;
             this.b53.Text = "b53";
             this.b53.UseVisualStyleBackColor = true;
-            this.b53.Click += new System.EventHandler(this.button);
+            this.b53.Click += new System.EventHandler(this.button_Click);
             // 
             // b52
             // 
@@ -436,7 +436,7 @@ namespace BravoNia
             this.b52.TabIndex = 52;
             this.b52.Text = "b52";
             this.b52.UseVisualStyleBackColor = true;
-            this.b52.Click += new System.EventHandler(this.button);
+            this.b52.Click += new System.EventHandler(this.button_Click);
             // 
             // b51
             // 
@@ -448,7 +448,7 @@ namespace BravoNia
             this.b51.TabIndex = 51;
             this.b51.Text = "b51";
             this.b51.UseVisualStyleBackColor = true;
-            this.b51.Click += new System.EventHandler(this.button);
+            this.b51.Click += new System.EventHandler(this.button_Click);
             // 
             // b55
             // 
@@ -460,7 +460,7 @@ namespace BravoNia
             this.b55.TabIndex = 55;
             this.b55.Text = "b55";
             this.b55.UseVisualStyleBackColor = true;
-            this.b55.Click += new System.EventHandler(this.button);
+            this.b55.Click += new System.EventHandler(this.button_Click);
             // 
             // b45
             // 
@@ -472,7 +472,7 @@ namespace BravoNia
             this.b45.TabIndex = 45;
             this.b45.Text = "b45";
             this.b45.UseVisualStyleBackColor = true;
-            this.b45.Click += new System.EventHandler(this.button);
+            this.b45.Click += new System.EventHandler(this.button_Click);
             // 
             // b35
             // 
@@ -484,7 +484,7 @@ namespace BravoNia
             this.b35.TabIndex = 35;
             this.b35.Text = "b35";
             this.b35.UseVisualStyleBackColor = true;
-            this.b35.Click += new System.EventHandler(this.button);
+            this.b35.Click += new System.EventHandler(this.button_Click);
             // 
             // b25
             // 
@@ -496,7 +496,7 @@ namespace BravoNia
             this.b25.TabIndex = 25;
             this.b25.Text = "b25";
             this.b25.UseVisualStyleBackColor = true;
-            this.b25.Click += new System.EventHandler(this.button);
+            this.b25.Click += new System.EventHandler(this.button_Click);
             // 
             // b15
             // 
@@ -508,7 +508,7 @@ namespace BravoNia
             this.b15.TabIndex = 15;
             this.b15.Text = "b15";
             this.b15.UseVisualStyleBackColor = true;
-            this.b15.Click += new System.EventHandler(this.button);
+            this.b15.Click += new System.EventHandler(this.button_Click);
             // 
             // label4
             // 
@@ -594,7 +594,7 @@ namespace BravoNia
             this.b65.TabIndex = 65;
             this.b65.Text = "b65";
             this.b65.UseVisualStyleBackColor = true;
-            this.b65.Click += new System.EventHandler(this.button);
+            this.b65.Click += new System.EventHandler(this.button_Click);
             // 
             // b64
             // 
@@ -606,7 +606,7 @@ namespace BravoNia
             this.b64.TabIndex = 64;
             this.b64.Text = "b64";
             this.b64.UseVisualStyleBackColor = true;
-            this.b64.Click += new System.EventHandler(this.button);
+            this.b64.Click += new System.EventHandler(this.button_Click);
             // 
             // b63
             // 
@@ -618,7 +618,7 @@ namespace BravoNia
             this.b63.TabIndex = 63;
             this.b63.Text = "b63";
             this.b63.UseVisualStyleBackColor = true;
-            this.b63.Click += new System.EventHandler(this.button);
+            this.b63.Click += new System.EventHandler(this.button_Click);
             // 
             // b62
             // 
@@ -630,7 +630,7 @@ namespace BravoNia
             this.b62.TabIndex = 62;
             this.b62.Text = "b62";
             this.b62.UseVisualStyleBackColor = true;
-            this.b62.Click += new System.EventHandler(this.button);
+            this.b62.Click += new System.EventHandler(this.button_Click);
             // 
             // b61
             // 
@@ -642,7 +642,7 @@ namespace BravoNia
             this.b61.TabIndex = 61;
             this.b61.Text = "b61";
             this.b61.UseVisualStyleBackColor = true;
-            this.b61.Click += new System.EventHandler(this.button);
+            this.b61.Click += new System.EventHandler(this.button_Click);
             // 
             // b66
             // 
@@ -654,7 +654,7 @@ namespace BravoNia
             this.b66.TabIndex = 66;
             this.b66.Text = "b66";
             this.b66.UseVisualStyleBackColor = true;
-            this.b66.Click += new System.EventHandler(this.button);
+            this.b66.Click += new System.EventHandler(this.button_Click);
             // 
             // b56
             // 
@@ -666,7 +666,7 @@ namespace BravoNia
             this.b56.TabIndex = 56;
             this.b56.Text = "b56";
             this.b56.UseVisualStyleBackColor = true;
-            this.b56.Click += new System.EventHandler(this.button);
+            this.b56.Click += new System.EventHandler(this.button_Click);
             // 
             // b46
             // 
@@ -678,7 +678,7 @@ namespace BravoNia
             this.b46.TabIndex = 46;
             this.b46.Text = "b46";
             this.b46.UseVisualStyleBackColor = true;
-            this.b46.Click += new System.EventHandler(this.button);
+            this.b46.Click += new System.EventHandler(this.button_Click);
             // 
             // b36
             // 
@@ -690,7 +690,7 @@ namespace BravoNia
             this.b36.TabIndex = 36;
             this.b36.Text = "b36";
             this.b36.UseVisualStyleBackColor = true;
-            this.b36.Click += new System.EventHandler(this.button);
+            this.b36.Click += new System.EventHandler(this.button_Click);
             // 
             // b26
             // 
@@ -702,7 +702,7 @@ namespace BravoNia
             this.b26.TabIndex = 26;
             this.b26.Text = "b26";
             this.b26.UseVisualStyleBackColor = true;
-            this.b26.Click += new System.EventHandler(this.button);
+            this.b26.Click += new System.EventHandler(this.button_Click);
             // 
             // b16
             // 
@@ -714,7 +714,7 @@ namespace BravoNia
             this.b16.TabIndex = 16;
             this.b16.Text = "b16";
             this.b16.UseVisualStyleBackColor = true;
-            this.b16.Click += new System.EventHandler(this.button);
+            this.b16.Click += new System.EventHandler(this.button_Click);
             // 
             // label6
             // 

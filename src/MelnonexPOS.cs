@@ -132,7 +132,7 @@ namespace BravoNia
             output.Text = "";
         }
 
-        private void button(object sender, EventArgs e)
+        private void button_Click(object sender, EventArgs e)
         {
             string name = ((Button)sender).Text;
             double price;
