@@ -102,7 +102,7 @@ namespace BravoNia
             writeLine(String.Format(culture, "**************{0:000000}**************", ticketID));
             // The marker goes out as its own line, followed by the eol bytes.
             if (eof != null)
-                writeLine(String.Format(culture, "{0}", eof));
+                writeLine(eof);
             if (protocol != null)
                 protocol.closeTicket();
             sum = 0;
@@ -119,7 +119,7 @@ namespace BravoNia
             List<byte> buf = new List<byte>();
             // The eol bytes are appended raw, so they do not depend on the chosen encoding.
             // Characters outside ASCII become '?' under Encoding.ASCII.
-            buf.AddRange(encoding.GetBytes(String.Format(culture, "{0}", line)));
+            buf.AddRange(encoding.GetBytes(line));
             buf.AddRange(eol);
             if (protocol != null)
                 protocol.writeLine(buf.ToArray());
